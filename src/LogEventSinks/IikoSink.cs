@@ -1,0 +1,33 @@
+using System;
+using Resto.Front.Api;
+using Serilog.Core;
+using Serilog.Events;
+
+namespace Plugin.Extension.LogEventSinks {
+    public class IikoSink : ILogEventSink {
+        private readonly IFormatProvider _formatProvider;
+
+        public IikoSink(IFormatProvider formatProvider) {
+            _formatProvider = formatProvider;
+        }
+
+        /// <summary>
+        /// Only Error and Information keep their level in the terminal log; Verbose, Debug, Warning
+        /// and Fatal all go out as Warn.
+        /// </summary>
+        public void Emit(LogEvent logEvent) {
+            var message = logEvent.RenderMessage(_formatProvider);
+
+            // The exception is passed only for Error events; an exception on any other level is
+            // dropped and only the rendered text reaches the log.
+            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+                PluginContext.Log.Error(message, logEvent.Exception);
+            else if (logEvent.Level == LogEventLevel.Error)
+                PluginContext.Log.Error(message);
+            else if (logEvent.Level == LogEventLevel.Information)
+                PluginContext.Log.Info(message);
+            else
+                PluginContext.Log.Warn(message);
+        }
+    }
+}
