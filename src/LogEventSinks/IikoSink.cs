@@ -16,7 +16,7 @@ namespace Plugin.Extension.LogEventSinks {
         /// and Fatal all go out as Warn.
         /// </summary>
         public void Emit(LogEvent logEvent) {
-            var message = logEvent.RenderMessage(_formatProvider);
+            var message = logEvent.RenderMessage(_formatProvider ?? System.Globalization.CultureInfo.CurrentCulture);
 
             // The exception is passed only for Error events; an exception on any other level is
             // dropped and only the rendered text reaches the log.
